@@ -1,0 +1,22 @@
+using Xunit;
+
+namespace Torrimex.Navsuite.Alarm.Common.Tests
+{
+    public class AlarmDynamicListTests
+    {
+        [Fact]
+        public void IsDynamicFindsDottedNameOnly()
+        {
+            Assert.True(AlarmDynamicList.IsDynamic("Alarm.AIS.Proximity.12"));
+            Assert.False(AlarmDynamicList.IsDynamic("Alarm.AIS_Proximity.12"));
+            Assert.False(AlarmDynamicList.IsDynamic(""));
+        }
+
+        [Fact]
+        public void GetDynamicKeyReturnsDottedName()
+        {
+            Assert.Equal("Radar.DangerousTarget", AlarmDynamicList.GetDynamicKey("Alarm.Radar.DangerousTarget.7"));
+            Assert.Equal("", AlarmDynamicList.GetDynamicKey("Alarm.Engine.Overheat.1"));
+        }
+    }
+}
