@@ -37,15 +37,16 @@ namespace Torrimex.Navsuite.Alarm.Common
 
         public static string GetDynamicKey(string key)
         {
-            // Declaration order matters: a key containing "Radar.TargetLostOutOfRange" also
-            // contains "Radar.TargetLost", which is listed first and is returned.
+            // The longest name found wins: a key containing "Radar.TargetLostOutOfRange" also
+            // contains "Radar.TargetLost".
+            string found = string.Empty;
             foreach (string dyn in Enum.GetNames(typeof(AlarmDynamic)))
             {
                 string preplacedr = dyn.Replace('_', '.');
-                if (key.Contains(preplacedr))
-                    return preplacedr;
+                if (key.Contains(preplacedr) && preplacedr.Length > found.Length)
+                    found = preplacedr;
             }
-            return string.Empty;
+            return found;
         }
     }
 
