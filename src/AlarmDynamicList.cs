@@ -28,8 +28,8 @@ namespace Torrimex.Navsuite.Alarm.Common
             {
                 // Underscores become dots, so Radar_TargetLost is looked for as
                 // "Radar.TargetLost".
-                string preplacedr = dyn.Replace('_', '.');
-                if (key.Contains(preplacedr))
+                string dottedName = dyn.Replace('_', '.');
+                if (key.Contains(dottedName))
                     return true;
             }
             return false;
@@ -42,9 +42,9 @@ namespace Torrimex.Navsuite.Alarm.Common
             string found = string.Empty;
             foreach (string dyn in Enum.GetNames(typeof(AlarmDynamic)))
             {
-                string preplacedr = dyn.Replace('_', '.');
-                if (key.Contains(preplacedr) && preplacedr.Length > found.Length)
-                    found = preplacedr;
+                string dottedName = dyn.Replace('_', '.');
+                if (key.Contains(dottedName) && dottedName.Length > found.Length)
+                    found = dottedName;
             }
             return found;
         }
